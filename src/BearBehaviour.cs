@@ -4,7 +4,7 @@ public class BearBehaviour : MonoBehaviour
 {
     public Transform farLineEnd, nearLineEnd;
     public bool playerIsFar, playerIsNear;
-    GameObject eyes;
+    public GameObject eyes;
     Animator anim;
     void Start()
     {
@@ -16,16 +16,15 @@ public class BearBehaviour : MonoBehaviour
         // Runs before Roar so Roar reads this frame's flags.
         Raycasting();
         Roar();
+        Fear();
     }
 
     void Raycasting()
     {
         Debug.DrawLine(transform.position, farLineEnd.position, Color.green);
         Debug.DrawLine(transform.position, nearLineEnd.position, Color.red);
-        // A hit converts to true when a Player-layer collider crosses the segment; a missing layer
-        // name gives -1, and 1 << -1 selects layer 31.
-        playerIsFar = Physics2D.Linecast(transform.position, farLineEnd.position, 1 << LayerMask.NameToLayer("Player"));
-        playerIsNear = Physics2D.Linecast(transform.position, nearLineEnd.position, 1 << LayerMask.NameToLayer("Player"));
+        playerIsFar = Physics2D.Linecast(transform.position, farLineEnd.position, LayerMask.GetMask("Player"));
+        playerIsNear = Physics2D.Linecast(transform.position, nearLineEnd.position, LayerMask.GetMask("Player"));
     }
 
     void Roar()
